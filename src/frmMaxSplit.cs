@@ -539,6 +539,8 @@ namespace MaxFileSplitter
 
         private void frmSplit_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Application.Exit raises FormClosing again; the user has already answered Yes.
+            if (e.CloseReason == CloseReason.ApplicationExitCall) return;
             if (DialogResult.Yes == System.Windows.Forms.MessageBox.Show("Are you sure you want to close Max Split?", "Close Max Split", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 try
