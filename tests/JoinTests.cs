@@ -1,0 +1,141 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+public class JoinTests
+{
+    static readonly byte[] Content = Enumerable.Range(1, 10).Select(i => (byte)i).ToArray();
+
+    /// <summary>Writes a START file by hand, as the split writes it.</summary>
+    static string WriteStart(Ui ui, string name, int parts)
+    {
+        return ui.Write("parts/" + name.ToUpper() + ".START", Encoding.UTF8.GetBytes(
+            "<FileInformation>\n<Name>" + name + "</Name>\n<Size>7 bytes</Size>\n<PartsCreated>" + parts + "</PartsCreated>\n</FileInformation>\n"));
+    }
+
+    [Fact]
+    public void ChooseStartFile_ShowsOriginalSizeAndName()
+    {
+        Ui.Run(ui =>
+        {
+            string parts = ui.MakeFolder("parts");
+            ui.Split(ui.Write("data.bin", Content), parts, 3);
+            ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+            Assert.Equal("Original file Size : 10 bytes", ui.Text("lblJoinFileSize"));
+            Assert.Equal("Original Name : data.bin", ui.Text("lblOriginalFileName"));
+        });
+    }
+
+    [Fact]
+    public void ChooseFolderForJoinedFile_EnablesItsLinksOnlyWhenItExists()
+    {
+        Ui.Run(ui =>
+        {
+            ui.SelectTab(1);
+            ui.Type("txtboxLocationToSaveJoinedFile", ui.Folder);
+            Assert.True(ui.Enabled("lnklblOpenFolder_Join") && ui.Enabled("lnklblSeeFolderProperties_Join"));
+            ui.Type("txtboxLocationToSaveJoinedFile", Path.Combine(ui.Folder, "missing"));
+            Assert.False(ui.Enabled("lnklblOpenFolder_Join") || ui.Enabled("lnklblSeeFolderProperties_Join"));
+        });
+    }
+
+    [Fact]
+    public void Join_RebuildsTheSplitFileByteForByte()
+    {
+        Ui.Run(ui =>
+        {
+            string parts = ui.MakeFolder("parts");
+            ui.Split(ui.Write("data.bin", Content), parts, 3);
+            ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+            string joined = ui.MakeFolder("joined");
+            ui.Type("txtboxLocationToSaveJoinedFile", joined);
+
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+
+            Assert.Equal(Content, File.ReadAllBytes(Path.Combine(joined, "data.bin")));
+            Assert.Equal("3 of 3 parts joined.", ui.Text("lblJoinProgress"));
+            Assert.StartsWith("Joined Successfull: File Join completed.", ui.Boxes.Last());
+        });
+    }
+
+    [Fact]
+    public void CancelJoin_StopsTheJoin()
+    {
+        Ui.Run(ui =>
+        {
+            const int count = 3000;
+            // The parts are written after the START file is chosen, so the file dialog lists few files.
+            ui.ChooseStartFile(WriteStart(ui, "data.bin", count));
+            for (int n = 1; n <= count; n++)
+            {
+                ui.Write("parts/data.bin." + n + ".maxst", new byte[] { 7 });
+            }
+            string joined = ui.MakeFolder("joined");
+            ui.Type("txtboxLocationToSaveJoinedFile", joined);
+            ui.Click("btnJoinNow");
+            Thread worker = ui.Form.thJoin;
+            ui.WaitFor(() => ui.Enabled("btnCancelJoin"));
+
+            ui.Click("btnCancelJoin");
+            ui.WaitFor(() => !worker.IsAlive);
+
+            Assert.Contains("Join Stop: Joining Operation Stopped.", ui.Boxes);
+            Assert.DoesNotContain(ui.Boxes, box => box.StartsWith("Joined Successfull"));
+            Assert.True(new FileInfo(Path.Combine(joined, "data.bin")).Length < count);
+            Assert.True(ui.Enabled("btnJoinNow"));
+        });
+    }
+
+    [Fact]
+    public void ResetJoinTab_EmptiesTheBoxesAndRestoresTheLabels()
+    {
+        Ui.Run(ui =>
+        {
+            ui.ChooseStartFile(WriteStart(ui, "data.bin", 2));
+            ui.Type("txtboxLocationToSaveJoinedFile", ui.Folder);
+
+            ui.Click("btnResetJoinWindow");
+
+            Assert.Equal("", ui.Text("txtboxFileToJoin") + ui.Text("txtboxLocationToSaveJoinedFile"));
+            Assert.Equal("Please select file(s) to join(union).", ui.Text("lblJoinFileSize"));
+            Assert.Equal("0 of 0 completed", ui.Text("lblJoinProgress"));
+            Assert.Equal("Original Name : ", ui.Text("lblOriginalFileName"));
+        });
+    }
+
+    [Theory]
+    [InlineData("<FileInformation><Size>5 KB</Size><Size>9 KB</Size></FileInformation>", "Original file Size : 5 KB", 0)]
+    [InlineData("<FileInformation><Name>data.bin</Name></FileInformation>", "Original file Size : ", 0)]
+    [InlineData("not a START file", "Original file Size : ", 1)]
+    public void ReadStartFile_GivesTheFirstElementOfTheNameOrEmpty(string start, string expected, int boxes)
+    {
+        Ui.Run(ui =>
+        {
+            ui.SelectTab(1);
+            ui.Type("txtboxFileToJoin", ui.Write("DATA.BIN.START", Encoding.UTF8.GetBytes(start)));
+            Assert.Equal(expected, ui.Text("lblJoinFileSize"));
+            Assert.Equal(boxes, ui.Boxes.Count(box => box.StartsWith("Problem Reading START file: ")));
+        });
+    }
+
+    [Fact]
+    public void Join_RefusesNoStartFileNoFolderAndANameThatIsNotABareFileName()
+    {
+        Ui.Run(ui =>
+        {
+            ui.SelectTab(1);
+            ui.Click("btnJoinNow");
+            ui.ChooseStartFile(WriteStart(ui, "../data.bin", 1));
+            ui.Click("btnJoinNow");
+            ui.Type("txtboxLocationToSaveJoinedFile", ui.MakeFolder("parts/joined"));
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+
+            Assert.Equal(new[] { "File To Join not selected", "Location To Save cant be blank", "Error while Joining Process" },
+                ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
+            Assert.Contains("not a valid file name", ui.Boxes.Last());
+            Assert.False(File.Exists(Path.Combine(ui.Folder, "parts", "data.bin")));
+        });
+    }
+}
