@@ -15,14 +15,20 @@ public class JoinTests
             "<FileInformation>\n<Name>" + name + "</Name>\n<Size>7 bytes</Size>\n<PartsCreated>" + parts + "</PartsCreated>\n</FileInformation>\n"));
     }
 
+    /// <summary>Splits Content into 3 parts with the Split tab and chooses their START file on the Join tab.</summary>
+    static void SplitAndChooseStartFile(Ui ui)
+    {
+        string parts = ui.MakeFolder("parts");
+        ui.Split(ui.Write("data.bin", Content), parts, 3);
+        ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+    }
+
     [Fact]
     public void ChooseStartFile_ShowsOriginalSizeAndName()
     {
         Ui.Run(ui =>
         {
-            string parts = ui.MakeFolder("parts");
-            ui.Split(ui.Write("data.bin", Content), parts, 3);
-            ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+            SplitAndChooseStartFile(ui);
             Assert.Equal("Original file Size : 10 bytes", ui.Text("lblJoinFileSize"));
             Assert.Equal("Original Name : data.bin", ui.Text("lblOriginalFileName"));
         });
@@ -46,9 +52,7 @@ public class JoinTests
     {
         Ui.Run(ui =>
         {
-            string parts = ui.MakeFolder("parts");
-            ui.Split(ui.Write("data.bin", Content), parts, 3);
-            ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+            SplitAndChooseStartFile(ui);
             string joined = ui.MakeFolder("joined");
             ui.Type("txtboxLocationToSaveJoinedFile", joined);
 
