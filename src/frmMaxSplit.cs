@@ -839,7 +839,8 @@ namespace MaxFileSplitter
                 sFileToJoin = sFileToJoin.Remove(sFileToJoin.Length - 1, 1);
                 lblJoinFileSize.Text = "Original file Size : " + ReadStarterInformationFile(sFileName, "Size");
                 sSplitFileName = ReadStarterInformationFile(sFileName, "Name");
-                iJoinFileCount = Convert.ToInt32(ReadStarterInformationFile(sFileName, "PartsCreated"));
+                // A missing or unreadable PartsCreated gives a count of 0.
+                int.TryParse(ReadStarterInformationFile(sFileName, "PartsCreated"), out iJoinFileCount);
                 lblOriginalFileName.Text = "Original Name : " + sSplitFileName;
                 lblJoinFileSize.Enabled = true;
             }

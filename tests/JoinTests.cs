@@ -35,6 +35,20 @@ public class JoinTests
     }
 
     [Fact]
+    public void ChooseFileThatIsNotAStartFile_ShowsTheMessagesAndKeepsTheFormUsable()
+    {
+        Ui.Run(ui =>
+        {
+            ui.ChooseStartFile(ui.Write("JUNK.START", Encoding.UTF8.GetBytes("just text")));
+            Assert.Equal(4, ui.Boxes.Count(box => box.StartsWith("Problem Reading START file: ")));
+            Assert.Equal(0, ui.Form.iJoinFileCount);
+
+            SplitAndChooseStartFile(ui);
+            Assert.Equal("Original Name : data.bin", ui.Text("lblOriginalFileName"));
+        });
+    }
+
+    [Fact]
     public void ChooseFolderForJoinedFile_EnablesItsLinksOnlyWhenItExists()
     {
         Ui.Run(ui =>
