@@ -901,8 +901,8 @@ namespace MaxFileSplitter
 
                     // Each part's length comes from the part file itself, not from
                     // PartSizeInBytes. This lets the larger last part, which holds the remainder,
-                    // be copied whole.
-                    this.lExactPartSize = rStreamReader.Length;
+                    // be copied whole. It is kept in a local, so the split's part size stays as it was.
+                    Int64 lExactPartSize = rStreamReader.Length;
                     Byte[] bFileData = new byte[lExactPartSize];
                     rStreamReader.Read(bFileData, 0, (int)lExactPartSize);
                     fStreamWriter.Write(bFileData, 0, (int)lExactPartSize);

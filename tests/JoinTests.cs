@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 public class JoinTests
@@ -45,6 +46,31 @@ public class JoinTests
 
             SplitAndChooseStartFile(ui);
             Assert.Equal("Original Name : data.bin", ui.Text("lblOriginalFileName"));
+        });
+    }
+
+    [Fact]
+    public void SplitAfterAJoin_PartsFollowTheChosenFileAndJoinBack()
+    {
+        Ui.Run(ui =>
+        {
+            string parts = ui.MakeFolder("split");
+            ui.Type("txtboxFilePathToSplit", ui.Write("data.bin", Content));
+            ui.Find<NumericUpDown>("numericUpDownSplitIntoParts").Value = 3;
+            ui.Type("txtboxFolderPathToSaveSplits", parts);
+            // An earlier split's START file whose one part is 7 bytes long.
+            ui.Write("parts/old.bin.1.maxst", new byte[7]);
+            ui.ChooseStartFile(WriteStart(ui, "old.bin", 1));
+            ui.Type("txtboxLocationToSaveJoinedFile", ui.MakeFolder("joined"));
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+
+            ui.SelectTab(0);
+            ui.ClickAndWaitForWorker("btnStartSplit", () => ui.Form.thSplit);
+
+            Assert.Equal(new long[] { 3, 3, 4 }, Enumerable.Range(1, 3).Select(n => new FileInfo(Path.Combine(parts, "data.bin." + n + ".maxst")).Length));
+            ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+            Assert.Equal(Content, File.ReadAllBytes(Path.Combine(ui.Folder, "joined", "data.bin")));
         });
     }
 
