@@ -328,13 +328,13 @@ namespace MaxFileSplitter
         //3. Create File Parts tarts, etc
         private void StartFileSplitProcess()
         {
+            StreamWriter sr = null;
             try
             {
                 //Control Check
                 int ifileCount = 1;
                 sFileToSplit = txtboxFilePathToSplit.Text.Trim();
                 sFolderToSaveSplit = txtboxFolderPathToSaveSplits.Text.Trim();
-                StreamWriter sr = null;
 
                 //Control checks
                     if (lExactPartSize > 0)
@@ -349,12 +349,13 @@ namespace MaxFileSplitter
                                 // create a writer and open the file
                                 sr = new StreamWriter(sFolderToSaveSplit + @"\" + sFileNameShort.ToUpper() + ".START", false);
 
-                                // Each value is written as the text of its own element.
+                                // Each value is written as the text of its own element. The name
+                                // is escaped, so a name with & < > ' or " keeps the file valid XML.
                                 // ReadStarterInformationFile returns the first element whose name
                                 // matches, so these element names must stay in step with the names
                                 // the join asks for.
                                 sr.WriteLine("<FileInformation>");
-                                sr.WriteLine("<Name>" + sFileNameShort + "</Name>");
+                                sr.WriteLine("<Name>" + System.Security.SecurityElement.Escape(sFileNameShort) + "</Name>");
                                 sr.WriteLine("<SizeInBytes>" + lSizeFileToSplit.ToString() + "</SizeInBytes>");
                                 // The label's "Size : " prefix is stripped, so the join screen can
                                 // show the stored text after its own prefix.
@@ -387,10 +388,15 @@ namespace MaxFileSplitter
                                     // FileMode.Create overwrites any part left by an earlier split
                                     // of the same file into the same folder.
                                     fStreamWriter = new FileStream(sPartFileName, FileMode.Create, FileAccess.Write);
-                                    // One whole part is held in memory at a time.
-                                    Byte[] bFilePart = new byte[lExactPartSize];
-                                    rStreamReader.Read(bFilePart, 0, (int)lExactPartSize);
-                                    fStreamWriter.Write(bFilePart, 0, (int)lExactPartSize);
+                                    // The part is copied in blocks of at most 1 MB, so a part
+                                    // larger than one array can hold is copied whole.
+                                    Byte[] bFilePart = new byte[Math.Min(lExactPartSize, 1048576)];
+                                    for (Int64 lLeft = lExactPartSize; lLeft > 0; lLeft -= bFilePart.Length)
+                                    {
+                                        int iBlock = (int)Math.Min(lLeft, bFilePart.Length);
+                                        rStreamReader.Read(bFilePart, 0, iBlock);
+                                        fStreamWriter.Write(bFilePart, 0, iBlock);
+                                    }
                                     bFilePart = null;
                                     fStreamWriter.Close();
                                     // The same array is reused for every update. This holds up
@@ -447,6 +453,10 @@ namespace MaxFileSplitter
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Error occured in Split Process", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // The files are released and the inputs enabled again, so the split can be tried
+                // again. Close releases a file even when writing its last bytes fails.
+                try { rStreamReader?.Close(); fStreamWriter?.Close(); sr?.Close(); } catch (Exception) { }
+                ActivateControlsOnceProcessCompletes();
             }
         }
 
@@ -769,10 +779,11 @@ namespace MaxFileSplitter
             // Returns the text of the first element named NodeName. It returns an empty string
             // when no such element exists or when reading fails; a failure also shows a message.
             string retVal = string.Empty;
+            XmlTextReader reader = null;
             try
             {
                 //Read Xml File
-                XmlTextReader reader = new XmlTextReader(starterFilePath);
+                reader = new XmlTextReader(starterFilePath);
                 // With no resolver, no external resources named in the file are fetched.
                 reader.XmlResolver = null;
                 while (reader.Read())
@@ -797,6 +808,11 @@ namespace MaxFileSplitter
             catch (Exception e)
             {
                 MessageBox.Show("An error occured: " + e.Message + Environment.NewLine + "Unable to read Starter file information. The file selected is not a valid START file. Please try again or contact administrator.", "Problem Reading START file", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // The START file is released on every path, so a later split can write it again.
+                if (reader != null) reader.Close();
             }
             return retVal;
         }
@@ -828,13 +844,10 @@ namespace MaxFileSplitter
                 oFileInfo = new FileInfo(dlgOpenFile.FileName);
                 string sFileShortName = oFileInfo.Name;
                 string sFileName = oFileInfo.FullName;
-                // This raises TextChanged, which reads the Size element and refreshes the size
-                // label.
+                // This raises TextChanged, which loads the START file as it loads a typed path.
                 txtboxFileToJoin.Text = sFileName;
                 // The field is set again to the folder holding the START file, and the next line
                 // strips the trailing separator. For C:\parts\A.TXT.START this gives C:\parts.
-                // This must run after the text box is set, because that setter's TextChanged
-                // handler stores the full path here first.
                 sFileToJoin = sFileName.Replace(sFileShortName,string.Empty);
                 sFileToJoin = sFileToJoin.Remove(sFileToJoin.Length - 1, 1);
                 lblJoinFileSize.Text = "Original file Size : " + ReadStarterInformationFile(sFileName, "Size");
@@ -901,11 +914,16 @@ namespace MaxFileSplitter
 
                     // Each part's length comes from the part file itself, not from
                     // PartSizeInBytes. This lets the larger last part, which holds the remainder,
-                    // be copied whole. It is kept in a local, so the split's part size stays as it was.
+                    // be copied whole. It is kept in a local, so the split's part size stays as it was,
+                    // and the part is copied in blocks of at most 1 MB, as the split writes it.
                     Int64 lExactPartSize = rStreamReader.Length;
-                    Byte[] bFileData = new byte[lExactPartSize];
-                    rStreamReader.Read(bFileData, 0, (int)lExactPartSize);
-                    fStreamWriter.Write(bFileData, 0, (int)lExactPartSize);
+                    Byte[] bFileData = new byte[Math.Min(lExactPartSize, 1048576)];
+                    for (Int64 lLeft = lExactPartSize; lLeft > 0; lLeft -= bFileData.Length)
+                    {
+                        int iBlock = (int)Math.Min(lLeft, bFileData.Length);
+                        rStreamReader.Read(bFileData, 0, iBlock);
+                        fStreamWriter.Write(bFileData, 0, iBlock);
+                    }
                     bFileData = null;
                     rStreamReader.Close();
                     proPara[0] = (counter + 1).ToString() + " of " + iJoinFileCount.ToString() + " parts joined.";
@@ -923,6 +941,9 @@ namespace MaxFileSplitter
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Error while Joining Process", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // As after a split error, the files are released and the inputs enabled again.
+                try { rStreamReader?.Close(); fStreamWriter?.Close(); } catch (Exception) { }
+                ActivateControlsOnceProcessCompletes();
             }
         }
 
@@ -1012,7 +1033,7 @@ namespace MaxFileSplitter
             sFileToJoin = txtboxFileToJoin.Text.Trim();
             lblJoinFileSize.Enabled = false;
             lblJoinFileSize.Text = "Please select file(s) to join(union).";
-            // After this handler, sFileToJoin is either empty or the full path of an existing file
+            // After this handler, sFileToJoin is either empty or the folder of an existing file
             // with a .START extension, matched without regard to case.
             if (sFileToJoin != string.Empty)
             {
@@ -1024,6 +1045,12 @@ namespace MaxFileSplitter
                     {
                         lblJoinFileSize.Enabled = true;
                         lblJoinFileSize.Text = "Original file Size : " + ReadStarterInformationFile(txtboxFileToJoin.Text.Trim(), "Size");
+                        // A typed path is loaded as Browse loads it: the folder that holds the parts,
+                        // the original name and the number of parts.
+                        sFileToJoin = oFileToCheck.DirectoryName;
+                        sSplitFileName = ReadStarterInformationFile(oFileToCheck.FullName, "Name");
+                        int.TryParse(ReadStarterInformationFile(oFileToCheck.FullName, "PartsCreated"), out iJoinFileCount);
+                        lblOriginalFileName.Text = "Original Name : " + sSplitFileName;
                     }
                     else
                     {

@@ -16,12 +16,24 @@ public class JoinTests
             "<FileInformation>\n<Name>" + name + "</Name>\n<Size>7 bytes</Size>\n<PartsCreated>" + parts + "</PartsCreated>\n</FileInformation>\n"));
     }
 
-    /// <summary>Splits Content into 3 parts with the Split tab and chooses their START file on the Join tab.</summary>
-    static void SplitAndChooseStartFile(Ui ui)
+    /// <summary>
+    /// Splits Content into 3 parts with the Split tab and chooses their START file on the Join tab,
+    /// with Browse or by typing its path.
+    /// </summary>
+    static void SplitAndChooseStartFile(Ui ui, string name = "data.bin", bool typed = false)
     {
         string parts = ui.MakeFolder("parts");
-        ui.Split(ui.Write("data.bin", Content), parts, 3);
-        ui.ChooseStartFile(Path.Combine(parts, "DATA.BIN.START"));
+        ui.Split(ui.Write(name, Content), parts, 3);
+        string start = Path.Combine(parts, name.ToUpper() + ".START");
+        if (typed)
+        {
+            ui.SelectTab(1);
+            ui.Type("txtboxFileToJoin", start);
+        }
+        else
+        {
+            ui.ChooseStartFile(start);
+        }
     }
 
     [Fact]
@@ -41,7 +53,7 @@ public class JoinTests
         Ui.Run(ui =>
         {
             ui.ChooseStartFile(ui.Write("JUNK.START", Encoding.UTF8.GetBytes("just text")));
-            Assert.Equal(4, ui.Boxes.Count(box => box.StartsWith("Problem Reading START file: ")));
+            Assert.Equal(6, ui.Boxes.Count(box => box.StartsWith("Problem Reading START file: ")));
             Assert.Equal(0, ui.Form.iJoinFileCount);
 
             SplitAndChooseStartFile(ui);
@@ -87,18 +99,21 @@ public class JoinTests
         });
     }
 
-    [Fact]
-    public void Join_RebuildsTheSplitFileByteForByte()
+    [Theory]
+    [InlineData("data.bin", false)]
+    // A name that needs escaping in XML, and a START path typed into the box.
+    [InlineData("Tom & Jerry.bin", true)]
+    public void Join_RebuildsTheSplitFileByteForByte(string name, bool typed)
     {
         Ui.Run(ui =>
         {
-            SplitAndChooseStartFile(ui);
+            SplitAndChooseStartFile(ui, name, typed);
             string joined = ui.MakeFolder("joined");
             ui.Type("txtboxLocationToSaveJoinedFile", joined);
 
             ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
 
-            Assert.Equal(Content, File.ReadAllBytes(Path.Combine(joined, "data.bin")));
+            Assert.Equal(Content, File.ReadAllBytes(Path.Combine(joined, name)));
             Assert.Equal("3 of 3 parts joined.", ui.Text("lblJoinProgress"));
             Assert.StartsWith("Joined Successfull: File Join completed.", ui.Boxes.Last());
         });
@@ -152,7 +167,7 @@ public class JoinTests
     [Theory]
     [InlineData("<FileInformation><Size>5 KB</Size><Size>9 KB</Size></FileInformation>", "Original file Size : 5 KB", 0)]
     [InlineData("<FileInformation><Name>data.bin</Name></FileInformation>", "Original file Size : ", 0)]
-    [InlineData("not a START file", "Original file Size : ", 1)]
+    [InlineData("not a START file", "Original file Size : ", 3)]
     public void ReadStartFile_GivesTheFirstElementOfTheNameOrEmpty(string start, string expected, int boxes)
     {
         Ui.Run(ui =>
@@ -180,6 +195,15 @@ public class JoinTests
                 ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
             Assert.Contains("not a valid file name", ui.Boxes.Last());
             Assert.False(File.Exists(Path.Combine(ui.Folder, "parts", "data.bin")));
+
+            // A missing part: the error is shown, and once the part is back the join can be tried again.
+            ui.Write("parts/data.bin.1.maxst", new byte[] { 1 });
+            ui.ChooseStartFile(WriteStart(ui, "data.bin", 2));
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+            Assert.StartsWith("Error while Joining Process: Could not find file", ui.Boxes.Last());
+            ui.Write("parts/data.bin.2.maxst", new byte[] { 2 });
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
+            Assert.Equal(new byte[] { 1, 2 }, File.ReadAllBytes(Path.Combine(ui.Folder, "parts", "joined", "data.bin")));
         });
     }
 }

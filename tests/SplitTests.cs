@@ -133,6 +133,16 @@ public class SplitTests
             Assert.Equal(new[] { "Split Path can't be kept blank.", "Split file(s) location can't be kept empty", "File size too small to Split" },
                 ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
             Assert.Empty(Directory.GetFiles(ui.Folder, "*.START"));
+
+            // A folder in the way of the first part: the error is shown, and once it is gone the
+            // split can be tried again.
+            ui.Type("txtboxFilePathToSplit", ui.Write("big.bin", new byte[10]));
+            string inTheWay = ui.MakeFolder("big.bin.1.maxst");
+            ui.ClickAndWaitForWorker("btnStartSplit", () => ui.Form.thSplit);
+            Assert.StartsWith("Error occured in Split Process: ", ui.Boxes.Last());
+            Directory.Delete(inTheWay);
+            ui.ClickAndWaitForWorker("btnStartSplit", () => ui.Form.thSplit);
+            Assert.StartsWith("Split Successfull: ", ui.Boxes.Last());
         });
     }
 }
