@@ -105,6 +105,21 @@ namespace MaxFileSplitter
         }
         #endregion
 
+        /// <summary>
+        /// Copies lPartSize bytes from rStreamReader to fStreamWriter in blocks of at most 1 MB, so a
+        /// part larger than one array can hold is copied whole. Split and join both use it.
+        /// </summary>
+        private void CopyPartInBlocks(Int64 lPartSize)
+        {
+            Byte[] bBlock = new byte[Math.Min(lPartSize, 1048576)];
+            for (Int64 lLeft = lPartSize; lLeft > 0; lLeft -= bBlock.Length)
+            {
+                int iBlock = (int)Math.Min(lLeft, bBlock.Length);
+                rStreamReader.Read(bBlock, 0, iBlock);
+                fStreamWriter.Write(bBlock, 0, iBlock);
+            }
+        }
+
         #region Function to enable or disable controls
 
         private delegate void EnableDisableControl(bool EnableState, System.Windows.Forms.Control ControlToSet);
@@ -388,16 +403,7 @@ namespace MaxFileSplitter
                                     // FileMode.Create overwrites any part left by an earlier split
                                     // of the same file into the same folder.
                                     fStreamWriter = new FileStream(sPartFileName, FileMode.Create, FileAccess.Write);
-                                    // The part is copied in blocks of at most 1 MB, so a part
-                                    // larger than one array can hold is copied whole.
-                                    Byte[] bFilePart = new byte[Math.Min(lExactPartSize, 1048576)];
-                                    for (Int64 lLeft = lExactPartSize; lLeft > 0; lLeft -= bFilePart.Length)
-                                    {
-                                        int iBlock = (int)Math.Min(lLeft, bFilePart.Length);
-                                        rStreamReader.Read(bFilePart, 0, iBlock);
-                                        fStreamWriter.Write(bFilePart, 0, iBlock);
-                                    }
-                                    bFilePart = null;
+                                    CopyPartInBlocks(lExactPartSize);
                                     fStreamWriter.Close();
                                     // The same array is reused for every update. This holds up
                                     // because Invoke returns only after the label has been set.
@@ -914,17 +920,9 @@ namespace MaxFileSplitter
 
                     // Each part's length comes from the part file itself, not from
                     // PartSizeInBytes. This lets the larger last part, which holds the remainder,
-                    // be copied whole. It is kept in a local, so the split's part size stays as it was,
-                    // and the part is copied in blocks of at most 1 MB, as the split writes it.
+                    // be copied whole. It is kept in a local, so the split's part size stays as it was.
                     Int64 lExactPartSize = rStreamReader.Length;
-                    Byte[] bFileData = new byte[Math.Min(lExactPartSize, 1048576)];
-                    for (Int64 lLeft = lExactPartSize; lLeft > 0; lLeft -= bFileData.Length)
-                    {
-                        int iBlock = (int)Math.Min(lLeft, bFileData.Length);
-                        rStreamReader.Read(bFileData, 0, iBlock);
-                        fStreamWriter.Write(bFileData, 0, iBlock);
-                    }
-                    bFileData = null;
+                    CopyPartInBlocks(lExactPartSize);
                     rStreamReader.Close();
                     proPara[0] = (counter + 1).ToString() + " of " + iJoinFileCount.ToString() + " parts joined.";
                     this.Invoke(new ProgressBar(ShowProcessStatusInNumeric), proPara);
