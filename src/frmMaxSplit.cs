@@ -72,29 +72,25 @@ namespace MaxFileSplitter
                 // Formatting and parsing both use the current culture, so the round trip stays
                 // consistent.
                 sValueInString = String.Format("{0:0.00}", dfileSizeInBytes);
-                double temp33 = double.Parse(sValueInString);
-                return temp33.ToString() + " bytes";
+                return double.Parse(sValueInString).ToString() + " bytes";
             }
             else if (dfileSizeInBytes >= 1024 && dfileSizeInBytes < 1048576)
             {
                 dfileSizeInBytes = dfileSizeInBytes / 1024;
                 sValueInString = String.Format("{0:0.00}", dfileSizeInBytes);
-                double temp33 = double.Parse(sValueInString);
-                return temp33.ToString() + " KB";
+                return double.Parse(sValueInString).ToString() + " KB";
             }
             else if (dfileSizeInBytes >= 1048576 && dfileSizeInBytes < 1073741824)
             {
                 dfileSizeInBytes = (dfileSizeInBytes / 1024) / 1024;
                 sValueInString = String.Format("{0:0.00}", dfileSizeInBytes);
-                double temp33 = double.Parse(sValueInString);
-                return temp33.ToString() + " MB";
+                return double.Parse(sValueInString).ToString() + " MB";
             }
             else
             {
                 dfileSizeInBytes = ((dfileSizeInBytes / 1024) / 1024) / 1024;
                 sValueInString = String.Format("{0:0.00}", dfileSizeInBytes);
-                double temp33 = double.Parse(sValueInString);
-                return temp33.ToString() + " GB";
+                return double.Parse(sValueInString).ToString() + " GB";
             }
         }
 
