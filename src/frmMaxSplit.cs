@@ -305,7 +305,7 @@ namespace MaxFileSplitter
                 oFileInfo = new System.IO.FileInfo(sFile);
                 lSizeFileToSplit = oFileInfo.Length;
                 sFileNameShort = oFileInfo.Name;
-                this.lblFileSize.Text = "Size : " + GetFileSizeInFormat((double)oFileInfo.Length);
+                this.lblFileSize.Text = "Size : " + GetFileSizeInFormat(oFileInfo.Length);
                 lblFileSize.Visible = true;
                 lnklblSeefileproperties.Visible = true;
                 lnklblOpenfile.Visible = true;
@@ -323,12 +323,12 @@ namespace MaxFileSplitter
             {
                 // The label shows the exact, untruncated share. For 10 bytes in 3 parts it reads
                 // "3.33 bytes", while each written part holds 3 bytes.
-                this.lblEachPartSize.Text = GetFileSizeInFormat((Double)((Decimal)lSizeFileToSplit / numericUpDownSplitIntoParts.Value));
+                this.lblEachPartSize.Text = GetFileSizeInFormat((Double)(lSizeFileToSplit / numericUpDownSplitIntoParts.Value));
                 // lExactPartSize is the truncated quotient and lReminder the leftover bytes. For
                 // example, 10 bytes in 3 parts gives parts of 3 bytes with a remainder of 1. The
                 // part-count control's minimum of 2 keeps the divisor above zero.
-                lExactPartSize = (Int64)((Decimal)lSizeFileToSplit / numericUpDownSplitIntoParts.Value);
-                lReminder = (Int64)((Decimal)lSizeFileToSplit % numericUpDownSplitIntoParts.Value);
+                lExactPartSize = (Int64)(lSizeFileToSplit / numericUpDownSplitIntoParts.Value);
+                lReminder = (Int64)(lSizeFileToSplit % numericUpDownSplitIntoParts.Value);
             }
         }
         #endregion
