@@ -339,7 +339,7 @@ namespace MaxFileSplitter
         //3. Create File Parts tarts, etc
         private void StartFileSplitProcess()
         {
-            StreamWriter sr = null;
+            StreamWriter swStartFile = null;
             try
             {
                 //Control Check
@@ -358,22 +358,22 @@ namespace MaxFileSplitter
                                 ifileCount = (int)numericUpDownSplitIntoParts.Value;
 
                                 // create a writer and open the file
-                                sr = new StreamWriter(sFolderToSaveSplit + @"\" + sFileNameShort.ToUpper() + ".START", false);
+                                swStartFile = new StreamWriter(sFolderToSaveSplit + @"\" + sFileNameShort.ToUpper() + ".START", false);
 
                                 // Each value is written as the text of its own element. The name
                                 // is escaped, so a name with & < > ' or " keeps the file valid XML.
                                 // ReadStarterInformationFile returns the first element whose name
                                 // matches, so these element names must stay in step with the names
                                 // the join asks for.
-                                sr.WriteLine("<FileInformation>");
-                                sr.WriteLine("<Name>" + System.Security.SecurityElement.Escape(sFileNameShort) + "</Name>");
-                                sr.WriteLine("<SizeInBytes>" + lSizeFileToSplit.ToString() + "</SizeInBytes>");
+                                swStartFile.WriteLine("<FileInformation>");
+                                swStartFile.WriteLine("<Name>" + System.Security.SecurityElement.Escape(sFileNameShort) + "</Name>");
+                                swStartFile.WriteLine("<SizeInBytes>" + lSizeFileToSplit.ToString() + "</SizeInBytes>");
                                 // The label's "Size : " prefix is stripped, so the join screen can
                                 // show the stored text after its own prefix.
-                                sr.WriteLine("<Size>" + lblFileSize.Text.Replace("Size : ", string.Empty) + "</Size>");
-                                sr.WriteLine("<PartsCreated>" + ifileCount + "</PartsCreated>");
-                                sr.WriteLine("<PartSize>" + lblEachPartSize.Text + "</PartSize>");
-                                sr.WriteLine("<PartSizeInBytes>" + lExactPartSize.ToString() + "</PartSizeInBytes>");
+                                swStartFile.WriteLine("<Size>" + lblFileSize.Text.Replace("Size : ", string.Empty) + "</Size>");
+                                swStartFile.WriteLine("<PartsCreated>" + ifileCount + "</PartsCreated>");
+                                swStartFile.WriteLine("<PartSize>" + lblEachPartSize.Text + "</PartSize>");
+                                swStartFile.WriteLine("<PartSizeInBytes>" + lExactPartSize.ToString() + "</PartSizeInBytes>");
                                
 
 
@@ -427,8 +427,8 @@ namespace MaxFileSplitter
                                 // The root element is closed only after all parts are written.
                                 // Readers that stop at the first matching element still find their
                                 // value before reaching this point.
-                                sr.WriteLine("</FileInformation>");
-                                sr.Close();
+                                swStartFile.WriteLine("</FileInformation>");
+                                swStartFile.Close();
                                 // The success message is skipped on cancel. Files written before
                                 // the cancel are not removed.
                                 if (!splitCancel)
@@ -457,7 +457,7 @@ namespace MaxFileSplitter
                 MessageBox.Show(e.Message, "Error occured in Split Process", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // The files are released and the inputs enabled again, so the split can be tried
                 // again. Close releases a file even when writing its last bytes fails.
-                try { rStreamReader?.Close(); fStreamWriter?.Close(); sr?.Close(); } catch (Exception) { }
+                try { rStreamReader?.Close(); fStreamWriter?.Close(); swStartFile?.Close(); } catch (Exception) { }
                 ActivateControlsOnceProcessCompletes();
             }
         }
