@@ -38,7 +38,7 @@ namespace MaxFileSplitter
         /// new split.
         /// </summary>
         public bool splitCancel = false;
-        delegate void ProgressBar(string progressvalue, Label lblprogress);
+        delegate void ShowProcessStatus(string progressvalue, Label lblprogress);
         Int64 lExactPartSize;
         Int64 lReminder;
         #endregion
@@ -389,7 +389,7 @@ namespace MaxFileSplitter
                                 // The cancel button is re-enabled after the bulk disable, because
                                 // "OnOperation" also disables both cancel buttons.
                                 SetControlsEnableInBulk(btnCancelSplit, true);
-                                this.Invoke(new ProgressBar(ShowProcessStatusInNumeric), proPara);
+                                this.Invoke(new ShowProcessStatus(ShowProcessStatusInNumeric), proPara);
 
                                 // The cancel flag is checked only between parts, so a part already
                                 // being copied is finished or fails first.
@@ -404,7 +404,7 @@ namespace MaxFileSplitter
                                     // The same array is reused for every update. This holds up
                                     // because Invoke returns only after the label has been set.
                                     proPara[0] = (i + 1).ToString() + " of " + ifileCount.ToString() + " parts completed.";
-                                    this.Invoke(new ProgressBar(ShowProcessStatusInNumeric), proPara);
+                                    this.Invoke(new ShowProcessStatus(ShowProcessStatusInNumeric), proPara);
                                 }
                                 // The leftover bytes are appended to the last part. After the
                                 // loop, sPartFileName still names that part, so with 10 bytes in 3
@@ -901,7 +901,7 @@ namespace MaxFileSplitter
                 // button is enabled last because the bulk disable turns it off.
                 object[] proPara;
                 proPara = new object[2] { "Starting...", lblJoinProgress };
-                this.Invoke(new ProgressBar(ShowProcessStatusInNumeric), proPara);
+                this.Invoke(new ShowProcessStatus(ShowProcessStatusInNumeric), proPara);
                 DeActivateControlsOnceProcessCompletes("OnOperation");
                 SetControlsEnableInBulk(btnCancelJoin, true);
 
@@ -921,7 +921,7 @@ namespace MaxFileSplitter
                     CopyPartInBlocks(lExactPartSize);
                     rStreamReader.Close();
                     proPara[0] = (counter + 1).ToString() + " of " + iJoinFileCount.ToString() + " parts joined.";
-                    this.Invoke(new ProgressBar(ShowProcessStatusInNumeric), proPara);
+                    this.Invoke(new ShowProcessStatus(ShowProcessStatusInNumeric), proPara);
                 }
 
                 // The output file is closed on cancel as well, so a partly joined file can remain.
