@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -124,25 +123,16 @@ public class JoinTests
     {
         Ui.Run(ui =>
         {
-            const int count = 3000;
-            // The parts are written after the START file is chosen, so the file dialog lists few files.
-            ui.ChooseStartFile(WriteStart(ui, "data.bin", count));
-            for (int n = 1; n <= count; n++)
-            {
-                ui.Write("parts/data.bin." + n + ".maxst", new byte[] { 7 });
-            }
+            SplitAndChooseStartFile(ui);
             string joined = ui.MakeFolder("joined");
             ui.Type("txtboxLocationToSaveJoinedFile", joined);
-            ui.Click("btnJoinNow");
-            Thread worker = ui.Form.thJoin;
-            ui.WaitFor(() => ui.Enabled("btnCancelJoin"));
+            ui.CancelWhenProgressShows("lblJoinProgress", "1 of 3 parts joined.", "btnCancelJoin");
 
-            ui.Click("btnCancelJoin");
-            ui.WaitFor(() => !worker.IsAlive);
+            ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
 
-            Assert.Contains("Join Stop: Joining Operation Stopped.", ui.Boxes);
-            Assert.DoesNotContain(ui.Boxes, box => box.StartsWith("Joined Successfull"));
-            Assert.True(new FileInfo(Path.Combine(joined, "data.bin")).Length < count);
+            Assert.Equal(new[] { "Cancel Operation", "Join Stop" },
+                ui.Boxes.Skip(1).Select(box => box.Substring(0, box.IndexOf(": "))));
+            Assert.Equal(Content.Take(3), File.ReadAllBytes(Path.Combine(joined, "data.bin")));
             Assert.True(ui.Enabled("btnJoinNow"));
         });
     }

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,19 +61,15 @@ public class SplitTests
         Ui.Run(ui =>
         {
             string parts = ui.MakeFolder("parts");
-            ui.Type("txtboxFilePathToSplit", ui.Write("data.bin", new byte[300000]));
+            ui.Type("txtboxFilePathToSplit", ui.Write("data.bin", new byte[300]));
             ui.Type("txtboxFolderPathToSaveSplits", parts);
-            ui.Find<NumericUpDown>("numericUpDownSplitIntoParts").Value = 100000;
-            ui.Click("btnStartSplit");
-            Thread worker = ui.Form.thSplit;
-            ui.WaitFor(() => ui.Enabled("btnCancelSplit"));
+            ui.Find<NumericUpDown>("numericUpDownSplitIntoParts").Value = 3;
+            ui.CancelWhenProgressShows("lblSplitProgress", "1 of 3 parts completed.", "btnCancelSplit");
 
-            ui.Click("btnCancelSplit");
-            ui.WaitFor(() => !worker.IsAlive);
+            ui.ClickAndWaitForWorker("btnStartSplit", () => ui.Form.thSplit);
 
-            Assert.Contains("Split Stop: Splitting Operation Stopped.", ui.Boxes);
-            Assert.DoesNotContain(ui.Boxes, box => box.StartsWith("Split Successfull"));
-            Assert.True(Directory.GetFiles(parts, "*.maxst").Length < 100000);
+            Assert.Equal(new[] { "Cancel Operation", "Split Stop" }, ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
+            Assert.Single(Directory.GetFiles(parts, "*.maxst"));
             Assert.True(ui.Enabled("btnStartSplit") && ui.Enabled("txtboxFilePathToSplit"));
             Assert.False(ui.Enabled("btnCancelSplit"));
         });

@@ -79,15 +79,32 @@ sealed class Ui
         Directory.CreateDirectory(ui.Folder);
         System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 100 };
         answerer.Tick += (sender, e) => ui.AnswerOpenDialogs();
+        // When a worker thread's message box closes, Mono may throw from its own
+        // ApplicationContext.OnMainFormClosed; unhandled, that ends with Application.Exit, which
+        // closes the form under test. That exception is let pass; any other fails the test.
+        Exception unexpected = null;
+        ThreadExceptionEventHandler onThreadException = (sender, e) =>
+        {
+            if (e.Exception.TargetSite?.Name != "OnMainFormClosed")
+            {
+                unexpected = unexpected ?? e.Exception;
+            }
+        };
+        Application.ThreadException += onThreadException;
         try
         {
             answerer.Start();
             ui.Form.Show();
             ui.Pump();
             test(ui);
+            if (unexpected != null)
+            {
+                ExceptionDispatchInfo.Capture(unexpected).Throw();
+            }
         }
         finally
         {
+            Application.ThreadException -= onThreadException;
             answerer.Dispose();
             ui.Form.Dispose();
             Directory.Delete(ui.Folder, true);
@@ -123,10 +140,15 @@ sealed class Ui
 
     public void Click(string button)
     {
+        Press(button);
+        Pump();
+    }
+
+    void Press(string button)
+    {
         Button target = Find<Button>(button);
         Assert.True(target.CanSelect, button + " can't be clicked");
         target.PerformClick();
-        Pump();
     }
 
     /// <summary>Raises LinkClicked, the event the designer wires, as a click on an enabled link does.</summary>
@@ -142,9 +164,29 @@ sealed class Ui
     /// <summary>Clicks a start button and waits until the worker thread it starts has ended.</summary>
     public void ClickAndWaitForWorker(string button, Func<Thread> worker)
     {
-        Click(button);
+        // The worker is taken before any pumping, as a cancel clears the form's field for it.
+        Press(button);
         Thread thread = worker();
         WaitFor(() => !thread.IsAlive);
+    }
+
+    /// <summary>
+    /// Clicks a cancel button once a progress label shows the given text. The worker sets that text
+    /// through Invoke, so it waits until the cancel has been answered and then runs on.
+    /// </summary>
+    public void CancelWhenProgressShows(string label, string text, string cancelButton)
+    {
+        Label progress = Find<Label>(label);
+        EventHandler cancel = null;
+        cancel = (sender, e) =>
+        {
+            if (progress.Text == text)
+            {
+                progress.TextChanged -= cancel;
+                Click(cancelButton);
+            }
+        };
+        progress.TextChanged += cancel;
     }
 
     public void WaitFor(Func<bool> done)
