@@ -131,7 +131,7 @@ public class JoinTests
             ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
 
             Assert.Equal(new[] { "Cancel Operation", "Join Stop" },
-                ui.Boxes.Skip(1).Select(box => box.Substring(0, box.IndexOf(": "))));
+                ui.Captions.Skip(1));
             Assert.Equal(Content.Take(3), File.ReadAllBytes(Path.Combine(joined, "data.bin")));
             Assert.True(ui.Enabled("btnJoinNow"));
         });
@@ -182,7 +182,7 @@ public class JoinTests
             ui.ClickAndWaitForWorker("btnJoinNow", () => ui.Form.thJoin);
 
             Assert.Equal(new[] { "File To Join not selected", "Location To Save cant be blank", "Error while Joining Process" },
-                ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
+                ui.Captions);
             Assert.Contains("not a valid file name", ui.Boxes.Last());
             Assert.False(File.Exists(Path.Combine(ui.Folder, "parts", "data.bin")));
 

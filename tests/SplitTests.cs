@@ -68,7 +68,7 @@ public class SplitTests
 
             ui.ClickAndWaitForWorker("btnStartSplit", () => ui.Form.thSplit);
 
-            Assert.Equal(new[] { "Cancel Operation", "Split Stop" }, ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
+            Assert.Equal(new[] { "Cancel Operation", "Split Stop" }, ui.Captions);
             Assert.Single(Directory.GetFiles(parts, "*.maxst"));
             Assert.True(ui.Enabled("btnStartSplit") && ui.Enabled("txtboxFilePathToSplit"));
             Assert.False(ui.Enabled("btnCancelSplit"));
@@ -126,7 +126,7 @@ public class SplitTests
             ui.Click("btnStartSplit");
 
             Assert.Equal(new[] { "Split Path can't be kept blank.", "Split file(s) location can't be kept empty", "File size too small to Split" },
-                ui.Boxes.Select(box => box.Substring(0, box.IndexOf(": "))));
+                ui.Captions);
             Assert.Empty(Directory.GetFiles(ui.Folder, "*.START"));
 
             // A folder in the way of the first part: the error is shown, and once it is gone the

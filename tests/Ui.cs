@@ -23,6 +23,8 @@ sealed class Ui
     public readonly string Folder = Path.Combine(Path.GetTempPath(), "maxsplit-test-" + Guid.NewGuid().ToString("N"));
     /// <summary>Each message box seen, as "caption: text".</summary>
     public readonly List<string> Boxes = new List<string>();
+    /// <summary>The caption of each message box seen.</summary>
+    public IEnumerable<string> Captions => Boxes.Select(box => box.Substring(0, box.IndexOf(": ")));
     /// <summary>The answer to the next Yes/No box; the ones after it are answered No.</summary>
     public DialogResult Answer = DialogResult.Yes;
     public string FileToOpen;
